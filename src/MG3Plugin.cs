@@ -9,6 +9,9 @@ namespace DalbeTia.MG3
     [BepInPlugin(modGUID, modName, modVersion)]
     public partial class MG3Plugin:BaseUnityPlugin
     {
+        const string modGUID = "DalbeTia.MG3", modName = "MG3", modVersion = "1.0.0";
+        new static ManualLogSource Logger;
+        static string BasePath;
         public MG3Plugin()
         {
         }
